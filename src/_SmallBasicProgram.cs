@@ -1,7 +1,5 @@
-using Microsoft.SmallBasic;
 using Microsoft.SmallBasic.Library;
 using Microsoft.SmallBasic.Library.Internal;
-using SB = Microsoft.SmallBasic.Library;
 
 internal sealed class _SmallBasicProgram
 {
